@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using MediaPortal.GUI.Library;
-using MediaPortal.Configuration;
-using MediaPortal.Util;
 using SkinInfo.Properties;
 
 namespace SkinInfoPlugin
