@@ -35,7 +35,6 @@ namespace SkinInfoPlugin
         {
             SkinInfoSetup setup = new SkinInfoSetup();
             setup.ShowDialog();
-            return;
         }
 
         public bool CanEnable()
@@ -104,7 +103,7 @@ namespace SkinInfoPlugin
 
             private bool InitSkin()
             {
-                return Load(coreHandler.GetSkinDirectory().ToString() + @"\" + pluginReference.SkinFile);
+                return Load(coreHandler.GetSkinDirectory() + @"\" + pluginReference.SkinFile);
             }
 
             private void InitHandler()
